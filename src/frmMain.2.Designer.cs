@@ -1227,5 +1227,1252 @@ namespace DQ83DSSaveEditor
             this.groupBox13.Controls.Add(this.labInfo59);
             this.groupBox13.Controls.Add(this.numJessicaMP);
         }
+
+        private void InitializeComponentPart3()
+        {
+            this.groupBox13.Controls.Add(this.numJessicaHPMax);
+            this.groupBox13.Controls.Add(this.numJessicaMPMax);
+            this.groupBox13.Controls.Add(this.numJessicaWisdom);
+            this.groupBox13.Controls.Add(this.numJessicaResilience);
+            this.groupBox13.Controls.Add(this.numJessicaAgility);
+            this.groupBox13.Controls.Add(this.numJessicaStrength);
+            this.groupBox13.Controls.Add(this.numJessicaHP);
+            this.groupBox13.Controls.Add(this.labInfo69);
+            this.groupBox13.Controls.Add(this.labInfo67);
+            this.groupBox13.Controls.Add(this.labInfo65);
+            this.groupBox13.Controls.Add(this.labInfo63);
+            this.groupBox13.Controls.Add(this.labInfo61);
+            this.groupBox13.Controls.Add(this.labInfo60);
+            this.groupBox13.Controls.Add(this.labInfo58);
+            this.groupBox13.Controls.Add(this.labInfo57);
+            this.groupBox13.ForeColor = System.Drawing.Color.White;
+            this.groupBox13.Location = new System.Drawing.Point(7, 79);
+            this.groupBox13.Name = "groupBox13";
+            this.groupBox13.Size = new System.Drawing.Size(276, 172);
+            this.groupBox13.TabIndex = 83;
+            this.groupBox13.TabStop = false;
+            this.groupBox13.Text = "Attributes";
+            this.numJessicaWisdomBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaWisdomBonus.ForeColor = System.Drawing.Color.White;
+            this.numJessicaWisdomBonus.Location = new System.Drawing.Point(207, 144);
+            this.numJessicaWisdomBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaWisdomBonus.Name = "numJessicaWisdomBonus";
+            this.numJessicaWisdomBonus.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaWisdomBonus.TabIndex = 96;
+            this.numJessicaWisdomBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo70.AutoSize = true;
+            this.labInfo70.ForeColor = System.Drawing.Color.White;
+            this.labInfo70.Location = new System.Drawing.Point(188, 146);
+            this.labInfo70.Name = "labInfo70";
+            this.labInfo70.Size = new System.Drawing.Size(13, 13);
+            this.labInfo70.TabIndex = 64;
+            this.labInfo70.Text = "+";
+            this.numJessicaResilienceBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaResilienceBonus.ForeColor = System.Drawing.Color.White;
+            this.numJessicaResilienceBonus.Location = new System.Drawing.Point(207, 118);
+            this.numJessicaResilienceBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaResilienceBonus.Name = "numJessicaResilienceBonus";
+            this.numJessicaResilienceBonus.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaResilienceBonus.TabIndex = 94;
+            this.numJessicaResilienceBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo68.AutoSize = true;
+            this.labInfo68.ForeColor = System.Drawing.Color.White;
+            this.labInfo68.Location = new System.Drawing.Point(188, 120);
+            this.labInfo68.Name = "labInfo68";
+            this.labInfo68.Size = new System.Drawing.Size(13, 13);
+            this.labInfo68.TabIndex = 62;
+            this.labInfo68.Text = "+";
+            this.numJessicaAgilityBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaAgilityBonus.ForeColor = System.Drawing.Color.White;
+            this.numJessicaAgilityBonus.Location = new System.Drawing.Point(207, 92);
+            this.numJessicaAgilityBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaAgilityBonus.Name = "numJessicaAgilityBonus";
+            this.numJessicaAgilityBonus.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaAgilityBonus.TabIndex = 92;
+            this.numJessicaAgilityBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo66.AutoSize = true;
+            this.labInfo66.ForeColor = System.Drawing.Color.White;
+            this.labInfo66.Location = new System.Drawing.Point(188, 94);
+            this.labInfo66.Name = "labInfo66";
+            this.labInfo66.Size = new System.Drawing.Size(13, 13);
+            this.labInfo66.TabIndex = 60;
+            this.labInfo66.Text = "+";
+            this.numJessicaStrengthBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaStrengthBonus.ForeColor = System.Drawing.Color.White;
+            this.numJessicaStrengthBonus.Location = new System.Drawing.Point(207, 66);
+            this.numJessicaStrengthBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaStrengthBonus.Name = "numJessicaStrengthBonus";
+            this.numJessicaStrengthBonus.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaStrengthBonus.TabIndex = 90;
+            this.numJessicaStrengthBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo64.AutoSize = true;
+            this.labInfo64.ForeColor = System.Drawing.Color.White;
+            this.labInfo64.Location = new System.Drawing.Point(188, 68);
+            this.labInfo64.Name = "labInfo64";
+            this.labInfo64.Size = new System.Drawing.Size(13, 13);
+            this.labInfo64.TabIndex = 58;
+            this.labInfo64.Text = "+";
+            this.numJessicaMPMaxBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaMPMaxBonus.ForeColor = System.Drawing.Color.White;
+            this.numJessicaMPMaxBonus.Location = new System.Drawing.Point(207, 40);
+            this.numJessicaMPMaxBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaMPMaxBonus.Name = "numJessicaMPMaxBonus";
+            this.numJessicaMPMaxBonus.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaMPMaxBonus.TabIndex = 88;
+            this.numJessicaMPMaxBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo62.AutoSize = true;
+            this.labInfo62.ForeColor = System.Drawing.Color.White;
+            this.labInfo62.Location = new System.Drawing.Point(188, 42);
+            this.labInfo62.Name = "labInfo62";
+            this.labInfo62.Size = new System.Drawing.Size(13, 13);
+            this.labInfo62.TabIndex = 56;
+            this.labInfo62.Text = "+";
+            this.numJessicaHPMaxBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaHPMaxBonus.ForeColor = System.Drawing.Color.White;
+            this.numJessicaHPMaxBonus.Location = new System.Drawing.Point(207, 14);
+            this.numJessicaHPMaxBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaHPMaxBonus.Name = "numJessicaHPMaxBonus";
+            this.numJessicaHPMaxBonus.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaHPMaxBonus.TabIndex = 85;
+            this.numJessicaHPMaxBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo59.AutoSize = true;
+            this.labInfo59.ForeColor = System.Drawing.Color.White;
+            this.labInfo59.Location = new System.Drawing.Point(188, 16);
+            this.labInfo59.Name = "labInfo59";
+            this.labInfo59.Size = new System.Drawing.Size(13, 13);
+            this.labInfo59.TabIndex = 54;
+            this.labInfo59.Text = "+";
+            this.numJessicaMP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaMP.ForeColor = System.Drawing.Color.White;
+            this.numJessicaMP.Location = new System.Drawing.Point(37, 40);
+            this.numJessicaMP.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaMP.Name = "numJessicaMP";
+            this.numJessicaMP.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaMP.TabIndex = 86;
+            this.numJessicaMP.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaHPMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaHPMax.ForeColor = System.Drawing.Color.White;
+            this.numJessicaHPMax.Location = new System.Drawing.Point(121, 14);
+            this.numJessicaHPMax.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaHPMax.Name = "numJessicaHPMax";
+            this.numJessicaHPMax.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaHPMax.TabIndex = 84;
+            this.numJessicaHPMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaMPMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaMPMax.ForeColor = System.Drawing.Color.White;
+            this.numJessicaMPMax.Location = new System.Drawing.Point(121, 40);
+            this.numJessicaMPMax.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaMPMax.Name = "numJessicaMPMax";
+            this.numJessicaMPMax.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaMPMax.TabIndex = 87;
+            this.numJessicaMPMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaWisdom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaWisdom.ForeColor = System.Drawing.Color.White;
+            this.numJessicaWisdom.Location = new System.Drawing.Point(121, 144);
+            this.numJessicaWisdom.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaWisdom.Name = "numJessicaWisdom";
+            this.numJessicaWisdom.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaWisdom.TabIndex = 95;
+            this.numJessicaWisdom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaResilience.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaResilience.ForeColor = System.Drawing.Color.White;
+            this.numJessicaResilience.Location = new System.Drawing.Point(121, 118);
+            this.numJessicaResilience.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaResilience.Name = "numJessicaResilience";
+            this.numJessicaResilience.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaResilience.TabIndex = 93;
+            this.numJessicaResilience.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaAgility.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaAgility.ForeColor = System.Drawing.Color.White;
+            this.numJessicaAgility.Location = new System.Drawing.Point(121, 92);
+            this.numJessicaAgility.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaAgility.Name = "numJessicaAgility";
+            this.numJessicaAgility.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaAgility.TabIndex = 91;
+            this.numJessicaAgility.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaStrength.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaStrength.ForeColor = System.Drawing.Color.White;
+            this.numJessicaStrength.Location = new System.Drawing.Point(121, 66);
+            this.numJessicaStrength.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaStrength.Name = "numJessicaStrength";
+            this.numJessicaStrength.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaStrength.TabIndex = 89;
+            this.numJessicaStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaHP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaHP.ForeColor = System.Drawing.Color.White;
+            this.numJessicaHP.Location = new System.Drawing.Point(37, 14);
+            this.numJessicaHP.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaHP.Name = "numJessicaHP";
+            this.numJessicaHP.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaHP.TabIndex = 83;
+            this.numJessicaHP.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo69.AutoSize = true;
+            this.labInfo69.ForeColor = System.Drawing.Color.White;
+            this.labInfo69.Location = new System.Drawing.Point(68, 146);
+            this.labInfo69.Name = "labInfo69";
+            this.labInfo69.Size = new System.Drawing.Size(48, 13);
+            this.labInfo69.TabIndex = 38;
+            this.labInfo69.Text = "Wisdom:";
+            this.labInfo67.AutoSize = true;
+            this.labInfo67.ForeColor = System.Drawing.Color.White;
+            this.labInfo67.Location = new System.Drawing.Point(57, 120);
+            this.labInfo67.Name = "labInfo67";
+            this.labInfo67.Size = new System.Drawing.Size(59, 13);
+            this.labInfo67.TabIndex = 37;
+            this.labInfo67.Text = "Resilience:";
+            this.labInfo65.AutoSize = true;
+            this.labInfo65.ForeColor = System.Drawing.Color.White;
+            this.labInfo65.Location = new System.Drawing.Point(79, 94);
+            this.labInfo65.Name = "labInfo65";
+            this.labInfo65.Size = new System.Drawing.Size(37, 13);
+            this.labInfo65.TabIndex = 36;
+            this.labInfo65.Text = "Agility:";
+            this.labInfo63.AutoSize = true;
+            this.labInfo63.ForeColor = System.Drawing.Color.White;
+            this.labInfo63.Location = new System.Drawing.Point(66, 68);
+            this.labInfo63.Name = "labInfo63";
+            this.labInfo63.Size = new System.Drawing.Size(50, 13);
+            this.labInfo63.TabIndex = 35;
+            this.labInfo63.Text = "Strength:";
+            this.labInfo61.AutoSize = true;
+            this.labInfo61.ForeColor = System.Drawing.Color.White;
+            this.labInfo61.Location = new System.Drawing.Point(104, 42);
+            this.labInfo61.Name = "labInfo61";
+            this.labInfo61.Size = new System.Drawing.Size(12, 13);
+            this.labInfo61.TabIndex = 29;
+            this.labInfo61.Text = "/";
+            this.labInfo60.AutoSize = true;
+            this.labInfo60.ForeColor = System.Drawing.Color.White;
+            this.labInfo60.Location = new System.Drawing.Point(6, 42);
+            this.labInfo60.Name = "labInfo60";
+            this.labInfo60.Size = new System.Drawing.Size(26, 13);
+            this.labInfo60.TabIndex = 28;
+            this.labInfo60.Text = "MP:";
+            this.labInfo58.AutoSize = true;
+            this.labInfo58.ForeColor = System.Drawing.Color.White;
+            this.labInfo58.Location = new System.Drawing.Point(104, 16);
+            this.labInfo58.Name = "labInfo58";
+            this.labInfo58.Size = new System.Drawing.Size(12, 13);
+            this.labInfo58.TabIndex = 25;
+            this.labInfo58.Text = "/";
+            this.labInfo57.AutoSize = true;
+            this.labInfo57.ForeColor = System.Drawing.Color.White;
+            this.labInfo57.Location = new System.Drawing.Point(6, 16);
+            this.labInfo57.Name = "labInfo57";
+            this.labInfo57.Size = new System.Drawing.Size(25, 13);
+            this.labInfo57.TabIndex = 24;
+            this.labInfo57.Text = "HP:";
+            this.groupBox14.Controls.Add(this.numJessicaExperience);
+            this.groupBox14.Controls.Add(this.numJessicaLevel);
+            this.groupBox14.Controls.Add(this.labInfo56);
+            this.groupBox14.Controls.Add(this.labInfo55);
+            this.groupBox14.Controls.Add(this.chkJessicaActive);
+            this.groupBox14.ForeColor = System.Drawing.Color.White;
+            this.groupBox14.Location = new System.Drawing.Point(7, 3);
+            this.groupBox14.Name = "groupBox14";
+            this.groupBox14.Size = new System.Drawing.Size(470, 70);
+            this.groupBox14.TabIndex = 80;
+            this.groupBox14.TabStop = false;
+            this.groupBox14.Text = "Miscellaneous";
+            this.numJessicaExperience.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaExperience.ForeColor = System.Drawing.Color.White;
+            this.numJessicaExperience.Location = new System.Drawing.Point(370, 42);
+            this.numJessicaExperience.Maximum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            0});
+            this.numJessicaExperience.Name = "numJessicaExperience";
+            this.numJessicaExperience.Size = new System.Drawing.Size(90, 20);
+            this.numJessicaExperience.TabIndex = 82;
+            this.numJessicaExperience.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numJessicaLevel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numJessicaLevel.ForeColor = System.Drawing.Color.White;
+            this.numJessicaLevel.Location = new System.Drawing.Point(370, 16);
+            this.numJessicaLevel.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numJessicaLevel.Name = "numJessicaLevel";
+            this.numJessicaLevel.Size = new System.Drawing.Size(61, 20);
+            this.numJessicaLevel.TabIndex = 81;
+            this.numJessicaLevel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo56.AutoSize = true;
+            this.labInfo56.ForeColor = System.Drawing.Color.White;
+            this.labInfo56.Location = new System.Drawing.Point(301, 44);
+            this.labInfo56.Name = "labInfo56";
+            this.labInfo56.Size = new System.Drawing.Size(63, 13);
+            this.labInfo56.TabIndex = 44;
+            this.labInfo56.Text = "Experience:";
+            this.labInfo55.AutoSize = true;
+            this.labInfo55.ForeColor = System.Drawing.Color.White;
+            this.labInfo55.Location = new System.Drawing.Point(328, 18);
+            this.labInfo55.Name = "labInfo55";
+            this.labInfo55.Size = new System.Drawing.Size(36, 13);
+            this.labInfo55.TabIndex = 42;
+            this.labInfo55.Text = "Level:";
+            this.chkJessicaActive.AutoSize = true;
+            this.chkJessicaActive.Location = new System.Drawing.Point(9, 19);
+            this.chkJessicaActive.Name = "chkJessicaActive";
+            this.chkJessicaActive.Size = new System.Drawing.Size(122, 17);
+            this.chkJessicaActive.TabIndex = 80;
+            this.chkJessicaActive.Text = "Active party member";
+            this.chkJessicaActive.UseVisualStyleBackColor = true;
+            this.tabAngelo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
+            this.tabAngelo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tabAngelo.Controls.Add(this.groupBox15);
+            this.tabAngelo.Controls.Add(this.groupBox16);
+            this.tabAngelo.Controls.Add(this.groupBox17);
+            this.tabAngelo.Location = new System.Drawing.Point(4, 22);
+            this.tabAngelo.Name = "tabAngelo";
+            this.tabAngelo.Size = new System.Drawing.Size(844, 510);
+            this.tabAngelo.TabIndex = 4;
+            this.tabAngelo.Text = "Angelo";
+            this.groupBox15.Controls.Add(this.numAngeloSkillPoints);
+            this.groupBox15.Controls.Add(this.numAngeloSkill0);
+            this.groupBox15.Controls.Add(this.numAngeloSkill4);
+            this.groupBox15.Controls.Add(this.numAngeloSkill3);
+            this.groupBox15.Controls.Add(this.numAngeloSkill2);
+            this.groupBox15.Controls.Add(this.numAngeloSkill1);
+            this.groupBox15.Controls.Add(this.labInfo93);
+            this.groupBox15.Controls.Add(this.labInfo98);
+            this.groupBox15.Controls.Add(this.labInfo97);
+            this.groupBox15.Controls.Add(this.labInfo96);
+            this.groupBox15.Controls.Add(this.labInfo95);
+            this.groupBox15.Controls.Add(this.labInfo94);
+            this.groupBox15.ForeColor = System.Drawing.Color.White;
+            this.groupBox15.Location = new System.Drawing.Point(289, 79);
+            this.groupBox15.Name = "groupBox15";
+            this.groupBox15.Size = new System.Drawing.Size(188, 172);
+            this.groupBox15.TabIndex = 120;
+            this.groupBox15.TabStop = false;
+            this.groupBox15.Text = "Abilities";
+            this.numAngeloSkillPoints.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloSkillPoints.ForeColor = System.Drawing.Color.White;
+            this.numAngeloSkillPoints.Location = new System.Drawing.Point(117, 14);
+            this.numAngeloSkillPoints.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloSkillPoints.Name = "numAngeloSkillPoints";
+            this.numAngeloSkillPoints.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloSkillPoints.TabIndex = 120;
+            this.numAngeloSkillPoints.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloSkill0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloSkill0.ForeColor = System.Drawing.Color.White;
+            this.numAngeloSkill0.Location = new System.Drawing.Point(117, 41);
+            this.numAngeloSkill0.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloSkill0.Name = "numAngeloSkill0";
+            this.numAngeloSkill0.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloSkill0.TabIndex = 121;
+            this.numAngeloSkill0.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloSkill4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloSkill4.ForeColor = System.Drawing.Color.White;
+            this.numAngeloSkill4.Location = new System.Drawing.Point(117, 145);
+            this.numAngeloSkill4.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloSkill4.Name = "numAngeloSkill4";
+            this.numAngeloSkill4.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloSkill4.TabIndex = 125;
+            this.numAngeloSkill4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloSkill3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloSkill3.ForeColor = System.Drawing.Color.White;
+            this.numAngeloSkill3.Location = new System.Drawing.Point(117, 119);
+            this.numAngeloSkill3.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloSkill3.Name = "numAngeloSkill3";
+            this.numAngeloSkill3.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloSkill3.TabIndex = 124;
+            this.numAngeloSkill3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloSkill2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloSkill2.ForeColor = System.Drawing.Color.White;
+            this.numAngeloSkill2.Location = new System.Drawing.Point(117, 93);
+            this.numAngeloSkill2.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloSkill2.Name = "numAngeloSkill2";
+            this.numAngeloSkill2.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloSkill2.TabIndex = 123;
+            this.numAngeloSkill2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloSkill1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloSkill1.ForeColor = System.Drawing.Color.White;
+            this.numAngeloSkill1.Location = new System.Drawing.Point(117, 67);
+            this.numAngeloSkill1.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloSkill1.Name = "numAngeloSkill1";
+            this.numAngeloSkill1.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloSkill1.TabIndex = 122;
+            this.numAngeloSkill1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo93.AutoSize = true;
+            this.labInfo93.ForeColor = System.Drawing.Color.White;
+            this.labInfo93.Location = new System.Drawing.Point(7, 16);
+            this.labInfo93.Name = "labInfo93";
+            this.labInfo93.Size = new System.Drawing.Size(105, 13);
+            this.labInfo93.TabIndex = 40;
+            this.labInfo93.Text = "Skill points available:";
+            this.labInfo98.AutoSize = true;
+            this.labInfo98.ForeColor = System.Drawing.Color.White;
+            this.labInfo98.Location = new System.Drawing.Point(58, 147);
+            this.labInfo98.Name = "labInfo98";
+            this.labInfo98.Size = new System.Drawing.Size(53, 13);
+            this.labInfo98.TabIndex = 38;
+            this.labInfo98.Text = "Charisma:";
+            this.labInfo97.AutoSize = true;
+            this.labInfo97.ForeColor = System.Drawing.Color.White;
+            this.labInfo97.Location = new System.Drawing.Point(60, 121);
+            this.labInfo97.Name = "labInfo97";
+            this.labInfo97.Size = new System.Drawing.Size(51, 13);
+            this.labInfo97.TabIndex = 37;
+            this.labInfo97.Text = "Fisticuffs:";
+            this.labInfo96.AutoSize = true;
+            this.labInfo96.ForeColor = System.Drawing.Color.White;
+            this.labInfo96.Location = new System.Drawing.Point(68, 95);
+            this.labInfo96.Name = "labInfo96";
+            this.labInfo96.Size = new System.Drawing.Size(43, 13);
+            this.labInfo96.TabIndex = 36;
+            this.labInfo96.Text = "Staves:";
+            this.labInfo95.AutoSize = true;
+            this.labInfo95.ForeColor = System.Drawing.Color.White;
+            this.labInfo95.Location = new System.Drawing.Point(76, 69);
+            this.labInfo95.Name = "labInfo95";
+            this.labInfo95.Size = new System.Drawing.Size(35, 13);
+            this.labInfo95.TabIndex = 35;
+            this.labInfo95.Text = "Bows:";
+            this.labInfo94.AutoSize = true;
+            this.labInfo94.ForeColor = System.Drawing.Color.White;
+            this.labInfo94.Location = new System.Drawing.Point(66, 43);
+            this.labInfo94.Name = "labInfo94";
+            this.labInfo94.Size = new System.Drawing.Size(45, 13);
+            this.labInfo94.TabIndex = 28;
+            this.labInfo94.Text = "Swords:";
+            this.groupBox16.Controls.Add(this.numAngeloWisdomBonus);
+            this.groupBox16.Controls.Add(this.labInfo92);
+            this.groupBox16.Controls.Add(this.numAngeloResilienceBonus);
+            this.groupBox16.Controls.Add(this.labInfo90);
+            this.groupBox16.Controls.Add(this.numAngeloAgilityBonus);
+            this.groupBox16.Controls.Add(this.labInfo88);
+            this.groupBox16.Controls.Add(this.numAngeloStrengthBonus);
+            this.groupBox16.Controls.Add(this.labInfo86);
+            this.groupBox16.Controls.Add(this.numAngeloMPMaxBonus);
+            this.groupBox16.Controls.Add(this.labInfo84);
+            this.groupBox16.Controls.Add(this.numAngeloHPMaxBonus);
+            this.groupBox16.Controls.Add(this.labInfo81);
+            this.groupBox16.Controls.Add(this.numAngeloMP);
+            this.groupBox16.Controls.Add(this.numAngeloHPMax);
+            this.groupBox16.Controls.Add(this.numAngeloMPMax);
+            this.groupBox16.Controls.Add(this.numAngeloWisdom);
+            this.groupBox16.Controls.Add(this.numAngeloResilience);
+            this.groupBox16.Controls.Add(this.numAngeloAgility);
+            this.groupBox16.Controls.Add(this.numAngeloStrength);
+            this.groupBox16.Controls.Add(this.numAngeloHP);
+            this.groupBox16.Controls.Add(this.labInfo91);
+            this.groupBox16.Controls.Add(this.labInfo89);
+            this.groupBox16.Controls.Add(this.labInfo87);
+            this.groupBox16.Controls.Add(this.labInfo85);
+            this.groupBox16.Controls.Add(this.labInfo83);
+            this.groupBox16.Controls.Add(this.labInfo82);
+            this.groupBox16.Controls.Add(this.labInfo80);
+            this.groupBox16.Controls.Add(this.labInfo79);
+            this.groupBox16.ForeColor = System.Drawing.Color.White;
+            this.groupBox16.Location = new System.Drawing.Point(7, 79);
+            this.groupBox16.Name = "groupBox16";
+            this.groupBox16.Size = new System.Drawing.Size(276, 172);
+            this.groupBox16.TabIndex = 106;
+            this.groupBox16.TabStop = false;
+            this.groupBox16.Text = "Attributes";
+            this.numAngeloWisdomBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloWisdomBonus.ForeColor = System.Drawing.Color.White;
+            this.numAngeloWisdomBonus.Location = new System.Drawing.Point(207, 144);
+            this.numAngeloWisdomBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloWisdomBonus.Name = "numAngeloWisdomBonus";
+            this.numAngeloWisdomBonus.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloWisdomBonus.TabIndex = 119;
+            this.numAngeloWisdomBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo92.AutoSize = true;
+            this.labInfo92.ForeColor = System.Drawing.Color.White;
+            this.labInfo92.Location = new System.Drawing.Point(188, 146);
+            this.labInfo92.Name = "labInfo92";
+            this.labInfo92.Size = new System.Drawing.Size(13, 13);
+            this.labInfo92.TabIndex = 64;
+            this.labInfo92.Text = "+";
+            this.numAngeloResilienceBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloResilienceBonus.ForeColor = System.Drawing.Color.White;
+            this.numAngeloResilienceBonus.Location = new System.Drawing.Point(207, 118);
+            this.numAngeloResilienceBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloResilienceBonus.Name = "numAngeloResilienceBonus";
+            this.numAngeloResilienceBonus.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloResilienceBonus.TabIndex = 117;
+            this.numAngeloResilienceBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo90.AutoSize = true;
+            this.labInfo90.ForeColor = System.Drawing.Color.White;
+            this.labInfo90.Location = new System.Drawing.Point(188, 120);
+            this.labInfo90.Name = "labInfo90";
+            this.labInfo90.Size = new System.Drawing.Size(13, 13);
+            this.labInfo90.TabIndex = 62;
+            this.labInfo90.Text = "+";
+            this.numAngeloAgilityBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloAgilityBonus.ForeColor = System.Drawing.Color.White;
+            this.numAngeloAgilityBonus.Location = new System.Drawing.Point(207, 92);
+            this.numAngeloAgilityBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloAgilityBonus.Name = "numAngeloAgilityBonus";
+            this.numAngeloAgilityBonus.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloAgilityBonus.TabIndex = 115;
+            this.numAngeloAgilityBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo88.AutoSize = true;
+            this.labInfo88.ForeColor = System.Drawing.Color.White;
+            this.labInfo88.Location = new System.Drawing.Point(188, 94);
+            this.labInfo88.Name = "labInfo88";
+            this.labInfo88.Size = new System.Drawing.Size(13, 13);
+            this.labInfo88.TabIndex = 60;
+            this.labInfo88.Text = "+";
+            this.numAngeloStrengthBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloStrengthBonus.ForeColor = System.Drawing.Color.White;
+            this.numAngeloStrengthBonus.Location = new System.Drawing.Point(207, 66);
+            this.numAngeloStrengthBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloStrengthBonus.Name = "numAngeloStrengthBonus";
+            this.numAngeloStrengthBonus.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloStrengthBonus.TabIndex = 113;
+            this.numAngeloStrengthBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo86.AutoSize = true;
+            this.labInfo86.ForeColor = System.Drawing.Color.White;
+            this.labInfo86.Location = new System.Drawing.Point(188, 68);
+            this.labInfo86.Name = "labInfo86";
+            this.labInfo86.Size = new System.Drawing.Size(13, 13);
+            this.labInfo86.TabIndex = 58;
+            this.labInfo86.Text = "+";
+            this.numAngeloMPMaxBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloMPMaxBonus.ForeColor = System.Drawing.Color.White;
+            this.numAngeloMPMaxBonus.Location = new System.Drawing.Point(207, 40);
+            this.numAngeloMPMaxBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloMPMaxBonus.Name = "numAngeloMPMaxBonus";
+            this.numAngeloMPMaxBonus.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloMPMaxBonus.TabIndex = 111;
+            this.numAngeloMPMaxBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo84.AutoSize = true;
+            this.labInfo84.ForeColor = System.Drawing.Color.White;
+            this.labInfo84.Location = new System.Drawing.Point(188, 42);
+            this.labInfo84.Name = "labInfo84";
+            this.labInfo84.Size = new System.Drawing.Size(13, 13);
+            this.labInfo84.TabIndex = 56;
+            this.labInfo84.Text = "+";
+            this.numAngeloHPMaxBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloHPMaxBonus.ForeColor = System.Drawing.Color.White;
+            this.numAngeloHPMaxBonus.Location = new System.Drawing.Point(207, 14);
+            this.numAngeloHPMaxBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloHPMaxBonus.Name = "numAngeloHPMaxBonus";
+            this.numAngeloHPMaxBonus.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloHPMaxBonus.TabIndex = 108;
+            this.numAngeloHPMaxBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo81.AutoSize = true;
+            this.labInfo81.ForeColor = System.Drawing.Color.White;
+            this.labInfo81.Location = new System.Drawing.Point(188, 16);
+            this.labInfo81.Name = "labInfo81";
+            this.labInfo81.Size = new System.Drawing.Size(13, 13);
+            this.labInfo81.TabIndex = 54;
+            this.labInfo81.Text = "+";
+            this.numAngeloMP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloMP.ForeColor = System.Drawing.Color.White;
+            this.numAngeloMP.Location = new System.Drawing.Point(37, 40);
+            this.numAngeloMP.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloMP.Name = "numAngeloMP";
+            this.numAngeloMP.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloMP.TabIndex = 109;
+            this.numAngeloMP.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloHPMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloHPMax.ForeColor = System.Drawing.Color.White;
+            this.numAngeloHPMax.Location = new System.Drawing.Point(121, 14);
+            this.numAngeloHPMax.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloHPMax.Name = "numAngeloHPMax";
+            this.numAngeloHPMax.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloHPMax.TabIndex = 107;
+            this.numAngeloHPMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloMPMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloMPMax.ForeColor = System.Drawing.Color.White;
+            this.numAngeloMPMax.Location = new System.Drawing.Point(121, 40);
+            this.numAngeloMPMax.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloMPMax.Name = "numAngeloMPMax";
+            this.numAngeloMPMax.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloMPMax.TabIndex = 110;
+            this.numAngeloMPMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloWisdom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloWisdom.ForeColor = System.Drawing.Color.White;
+            this.numAngeloWisdom.Location = new System.Drawing.Point(121, 144);
+            this.numAngeloWisdom.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloWisdom.Name = "numAngeloWisdom";
+            this.numAngeloWisdom.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloWisdom.TabIndex = 118;
+            this.numAngeloWisdom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloResilience.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloResilience.ForeColor = System.Drawing.Color.White;
+            this.numAngeloResilience.Location = new System.Drawing.Point(121, 118);
+            this.numAngeloResilience.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloResilience.Name = "numAngeloResilience";
+            this.numAngeloResilience.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloResilience.TabIndex = 116;
+            this.numAngeloResilience.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloAgility.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloAgility.ForeColor = System.Drawing.Color.White;
+            this.numAngeloAgility.Location = new System.Drawing.Point(121, 92);
+            this.numAngeloAgility.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloAgility.Name = "numAngeloAgility";
+            this.numAngeloAgility.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloAgility.TabIndex = 114;
+            this.numAngeloAgility.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloStrength.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloStrength.ForeColor = System.Drawing.Color.White;
+            this.numAngeloStrength.Location = new System.Drawing.Point(121, 66);
+            this.numAngeloStrength.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloStrength.Name = "numAngeloStrength";
+            this.numAngeloStrength.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloStrength.TabIndex = 112;
+            this.numAngeloStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloHP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloHP.ForeColor = System.Drawing.Color.White;
+            this.numAngeloHP.Location = new System.Drawing.Point(37, 14);
+            this.numAngeloHP.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloHP.Name = "numAngeloHP";
+            this.numAngeloHP.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloHP.TabIndex = 106;
+            this.numAngeloHP.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo91.AutoSize = true;
+            this.labInfo91.ForeColor = System.Drawing.Color.White;
+            this.labInfo91.Location = new System.Drawing.Point(68, 146);
+            this.labInfo91.Name = "labInfo91";
+            this.labInfo91.Size = new System.Drawing.Size(48, 13);
+            this.labInfo91.TabIndex = 38;
+            this.labInfo91.Text = "Wisdom:";
+            this.labInfo89.AutoSize = true;
+            this.labInfo89.ForeColor = System.Drawing.Color.White;
+            this.labInfo89.Location = new System.Drawing.Point(57, 120);
+            this.labInfo89.Name = "labInfo89";
+            this.labInfo89.Size = new System.Drawing.Size(59, 13);
+            this.labInfo89.TabIndex = 37;
+            this.labInfo89.Text = "Resilience:";
+            this.labInfo87.AutoSize = true;
+            this.labInfo87.ForeColor = System.Drawing.Color.White;
+            this.labInfo87.Location = new System.Drawing.Point(79, 94);
+            this.labInfo87.Name = "labInfo87";
+            this.labInfo87.Size = new System.Drawing.Size(37, 13);
+            this.labInfo87.TabIndex = 36;
+            this.labInfo87.Text = "Agility:";
+            this.labInfo85.AutoSize = true;
+            this.labInfo85.ForeColor = System.Drawing.Color.White;
+            this.labInfo85.Location = new System.Drawing.Point(66, 68);
+            this.labInfo85.Name = "labInfo85";
+            this.labInfo85.Size = new System.Drawing.Size(50, 13);
+            this.labInfo85.TabIndex = 35;
+            this.labInfo85.Text = "Strength:";
+            this.labInfo83.AutoSize = true;
+            this.labInfo83.ForeColor = System.Drawing.Color.White;
+            this.labInfo83.Location = new System.Drawing.Point(104, 42);
+            this.labInfo83.Name = "labInfo83";
+            this.labInfo83.Size = new System.Drawing.Size(12, 13);
+            this.labInfo83.TabIndex = 29;
+            this.labInfo83.Text = "/";
+            this.labInfo82.AutoSize = true;
+            this.labInfo82.ForeColor = System.Drawing.Color.White;
+            this.labInfo82.Location = new System.Drawing.Point(6, 42);
+            this.labInfo82.Name = "labInfo82";
+            this.labInfo82.Size = new System.Drawing.Size(26, 13);
+            this.labInfo82.TabIndex = 28;
+            this.labInfo82.Text = "MP:";
+            this.labInfo80.AutoSize = true;
+            this.labInfo80.ForeColor = System.Drawing.Color.White;
+            this.labInfo80.Location = new System.Drawing.Point(104, 16);
+            this.labInfo80.Name = "labInfo80";
+            this.labInfo80.Size = new System.Drawing.Size(12, 13);
+            this.labInfo80.TabIndex = 25;
+            this.labInfo80.Text = "/";
+            this.labInfo79.AutoSize = true;
+            this.labInfo79.ForeColor = System.Drawing.Color.White;
+            this.labInfo79.Location = new System.Drawing.Point(6, 16);
+            this.labInfo79.Name = "labInfo79";
+            this.labInfo79.Size = new System.Drawing.Size(25, 13);
+            this.labInfo79.TabIndex = 24;
+            this.labInfo79.Text = "HP:";
+            this.groupBox17.Controls.Add(this.numAngeloExperience);
+            this.groupBox17.Controls.Add(this.numAngeloLevel);
+            this.groupBox17.Controls.Add(this.labInfo78);
+            this.groupBox17.Controls.Add(this.labInfo77);
+            this.groupBox17.Controls.Add(this.chkAngeloActive);
+            this.groupBox17.ForeColor = System.Drawing.Color.White;
+            this.groupBox17.Location = new System.Drawing.Point(7, 3);
+            this.groupBox17.Name = "groupBox17";
+            this.groupBox17.Size = new System.Drawing.Size(470, 70);
+            this.groupBox17.TabIndex = 103;
+            this.groupBox17.TabStop = false;
+            this.groupBox17.Text = "Miscellaneous";
+            this.numAngeloExperience.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloExperience.ForeColor = System.Drawing.Color.White;
+            this.numAngeloExperience.Location = new System.Drawing.Point(370, 42);
+            this.numAngeloExperience.Maximum = new decimal(new int[] {
+            -1,
+            0,
+            0,
+            0});
+            this.numAngeloExperience.Name = "numAngeloExperience";
+            this.numAngeloExperience.Size = new System.Drawing.Size(90, 20);
+            this.numAngeloExperience.TabIndex = 105;
+            this.numAngeloExperience.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numAngeloLevel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numAngeloLevel.ForeColor = System.Drawing.Color.White;
+            this.numAngeloLevel.Location = new System.Drawing.Point(370, 16);
+            this.numAngeloLevel.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numAngeloLevel.Name = "numAngeloLevel";
+            this.numAngeloLevel.Size = new System.Drawing.Size(61, 20);
+            this.numAngeloLevel.TabIndex = 104;
+            this.numAngeloLevel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo78.AutoSize = true;
+            this.labInfo78.ForeColor = System.Drawing.Color.White;
+            this.labInfo78.Location = new System.Drawing.Point(301, 44);
+            this.labInfo78.Name = "labInfo78";
+            this.labInfo78.Size = new System.Drawing.Size(63, 13);
+            this.labInfo78.TabIndex = 44;
+            this.labInfo78.Text = "Experience:";
+            this.labInfo77.AutoSize = true;
+            this.labInfo77.ForeColor = System.Drawing.Color.White;
+            this.labInfo77.Location = new System.Drawing.Point(328, 18);
+            this.labInfo77.Name = "labInfo77";
+            this.labInfo77.Size = new System.Drawing.Size(36, 13);
+            this.labInfo77.TabIndex = 42;
+            this.labInfo77.Text = "Level:";
+            this.chkAngeloActive.AutoSize = true;
+            this.chkAngeloActive.Location = new System.Drawing.Point(9, 19);
+            this.chkAngeloActive.Name = "chkAngeloActive";
+            this.chkAngeloActive.Size = new System.Drawing.Size(122, 17);
+            this.chkAngeloActive.TabIndex = 103;
+            this.chkAngeloActive.Text = "Active party member";
+            this.chkAngeloActive.UseVisualStyleBackColor = true;
+            this.tabRed.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
+            this.tabRed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tabRed.Controls.Add(this.groupBox18);
+            this.tabRed.Controls.Add(this.groupBox19);
+            this.tabRed.Controls.Add(this.groupBox20);
+            this.tabRed.Location = new System.Drawing.Point(4, 22);
+            this.tabRed.Name = "tabRed";
+            this.tabRed.Size = new System.Drawing.Size(844, 510);
+            this.tabRed.TabIndex = 5;
+            this.tabRed.Text = "Red";
+            this.groupBox18.Controls.Add(this.numRedSkillPoints);
+            this.groupBox18.Controls.Add(this.numRedSkill0);
+            this.groupBox18.Controls.Add(this.numRedSkill4);
+            this.groupBox18.Controls.Add(this.numRedSkill3);
+            this.groupBox18.Controls.Add(this.numRedSkill2);
+            this.groupBox18.Controls.Add(this.numRedSkill1);
+            this.groupBox18.Controls.Add(this.labInfo115);
+            this.groupBox18.Controls.Add(this.labInfo120);
+            this.groupBox18.Controls.Add(this.labInfo119);
+            this.groupBox18.Controls.Add(this.labInfo118);
+            this.groupBox18.Controls.Add(this.labInfo117);
+            this.groupBox18.Controls.Add(this.labInfo116);
+            this.groupBox18.ForeColor = System.Drawing.Color.White;
+            this.groupBox18.Location = new System.Drawing.Point(289, 79);
+            this.groupBox18.Name = "groupBox18";
+            this.groupBox18.Size = new System.Drawing.Size(188, 172);
+            this.groupBox18.TabIndex = 143;
+            this.groupBox18.TabStop = false;
+            this.groupBox18.Text = "Abilities";
+            this.numRedSkillPoints.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedSkillPoints.ForeColor = System.Drawing.Color.White;
+            this.numRedSkillPoints.Location = new System.Drawing.Point(117, 14);
+            this.numRedSkillPoints.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedSkillPoints.Name = "numRedSkillPoints";
+            this.numRedSkillPoints.Size = new System.Drawing.Size(61, 20);
+            this.numRedSkillPoints.TabIndex = 143;
+            this.numRedSkillPoints.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedSkill0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedSkill0.ForeColor = System.Drawing.Color.White;
+            this.numRedSkill0.Location = new System.Drawing.Point(117, 41);
+            this.numRedSkill0.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedSkill0.Name = "numRedSkill0";
+            this.numRedSkill0.Size = new System.Drawing.Size(61, 20);
+            this.numRedSkill0.TabIndex = 144;
+            this.numRedSkill0.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedSkill4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedSkill4.ForeColor = System.Drawing.Color.White;
+            this.numRedSkill4.Location = new System.Drawing.Point(117, 145);
+            this.numRedSkill4.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedSkill4.Name = "numRedSkill4";
+            this.numRedSkill4.Size = new System.Drawing.Size(61, 20);
+            this.numRedSkill4.TabIndex = 148;
+            this.numRedSkill4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedSkill3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedSkill3.ForeColor = System.Drawing.Color.White;
+            this.numRedSkill3.Location = new System.Drawing.Point(117, 119);
+            this.numRedSkill3.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedSkill3.Name = "numRedSkill3";
+            this.numRedSkill3.Size = new System.Drawing.Size(61, 20);
+            this.numRedSkill3.TabIndex = 147;
+            this.numRedSkill3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedSkill2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedSkill2.ForeColor = System.Drawing.Color.White;
+            this.numRedSkill2.Location = new System.Drawing.Point(117, 93);
+            this.numRedSkill2.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedSkill2.Name = "numRedSkill2";
+            this.numRedSkill2.Size = new System.Drawing.Size(61, 20);
+            this.numRedSkill2.TabIndex = 146;
+            this.numRedSkill2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedSkill1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedSkill1.ForeColor = System.Drawing.Color.White;
+            this.numRedSkill1.Location = new System.Drawing.Point(117, 67);
+            this.numRedSkill1.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedSkill1.Name = "numRedSkill1";
+            this.numRedSkill1.Size = new System.Drawing.Size(61, 20);
+            this.numRedSkill1.TabIndex = 145;
+            this.numRedSkill1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo115.AutoSize = true;
+            this.labInfo115.ForeColor = System.Drawing.Color.White;
+            this.labInfo115.Location = new System.Drawing.Point(7, 16);
+            this.labInfo115.Name = "labInfo115";
+            this.labInfo115.Size = new System.Drawing.Size(105, 13);
+            this.labInfo115.TabIndex = 40;
+            this.labInfo115.Text = "Skill points available:";
+            this.labInfo120.AutoSize = true;
+            this.labInfo120.ForeColor = System.Drawing.Color.White;
+            this.labInfo120.Location = new System.Drawing.Point(62, 147);
+            this.labInfo120.Name = "labInfo120";
+            this.labInfo120.Size = new System.Drawing.Size(49, 13);
+            this.labInfo120.TabIndex = 38;
+            this.labInfo120.Text = "Roguery:";
+            this.labInfo119.AutoSize = true;
+            this.labInfo119.ForeColor = System.Drawing.Color.White;
+            this.labInfo119.Location = new System.Drawing.Point(60, 121);
+            this.labInfo119.Name = "labInfo119";
+            this.labInfo119.Size = new System.Drawing.Size(51, 13);
+            this.labInfo119.TabIndex = 37;
+            this.labInfo119.Text = "Fisticuffs:";
+            this.labInfo118.AutoSize = true;
+            this.labInfo118.ForeColor = System.Drawing.Color.White;
+            this.labInfo118.Location = new System.Drawing.Point(69, 95);
+            this.labInfo118.Name = "labInfo118";
+            this.labInfo118.Size = new System.Drawing.Size(42, 13);
+            this.labInfo118.TabIndex = 36;
+            this.labInfo118.Text = "Knives:";
+            this.labInfo117.AutoSize = true;
+            this.labInfo117.ForeColor = System.Drawing.Color.White;
+            this.labInfo117.Location = new System.Drawing.Point(71, 69);
+            this.labInfo117.Name = "labInfo117";
+            this.labInfo117.Size = new System.Drawing.Size(40, 13);
+            this.labInfo117.TabIndex = 35;
+            this.labInfo117.Text = "Whips:";
+            this.labInfo116.AutoSize = true;
+            this.labInfo116.ForeColor = System.Drawing.Color.White;
+            this.labInfo116.Location = new System.Drawing.Point(78, 43);
+            this.labInfo116.Name = "labInfo116";
+            this.labInfo116.Size = new System.Drawing.Size(33, 13);
+            this.labInfo116.TabIndex = 28;
+            this.labInfo116.Text = "Fans:";
+            this.groupBox19.Controls.Add(this.numRedWisdomBonus);
+            this.groupBox19.Controls.Add(this.labInfo114);
+            this.groupBox19.Controls.Add(this.numRedResilienceBonus);
+            this.groupBox19.Controls.Add(this.labInfo112);
+            this.groupBox19.Controls.Add(this.numRedAgilityBonus);
+            this.groupBox19.Controls.Add(this.labInfo110);
+            this.groupBox19.Controls.Add(this.numRedStrengthBonus);
+            this.groupBox19.Controls.Add(this.labInfo108);
+            this.groupBox19.Controls.Add(this.numRedMPMaxBonus);
+            this.groupBox19.Controls.Add(this.labInfo106);
+            this.groupBox19.Controls.Add(this.numRedHPMaxBonus);
+            this.groupBox19.Controls.Add(this.labInfo103);
+            this.groupBox19.Controls.Add(this.numRedMP);
+            this.groupBox19.Controls.Add(this.numRedHPMax);
+            this.groupBox19.Controls.Add(this.numRedMPMax);
+            this.groupBox19.Controls.Add(this.numRedWisdom);
+            this.groupBox19.Controls.Add(this.numRedResilience);
+            this.groupBox19.Controls.Add(this.numRedAgility);
+            this.groupBox19.Controls.Add(this.numRedStrength);
+            this.groupBox19.Controls.Add(this.numRedHP);
+            this.groupBox19.Controls.Add(this.labInfo113);
+            this.groupBox19.Controls.Add(this.labInfo111);
+            this.groupBox19.Controls.Add(this.labInfo109);
+            this.groupBox19.Controls.Add(this.labInfo107);
+            this.groupBox19.Controls.Add(this.labInfo105);
+            this.groupBox19.Controls.Add(this.labInfo104);
+            this.groupBox19.Controls.Add(this.labInfo102);
+            this.groupBox19.Controls.Add(this.labInfo101);
+            this.groupBox19.ForeColor = System.Drawing.Color.White;
+            this.groupBox19.Location = new System.Drawing.Point(7, 79);
+            this.groupBox19.Name = "groupBox19";
+            this.groupBox19.Size = new System.Drawing.Size(276, 172);
+            this.groupBox19.TabIndex = 129;
+            this.groupBox19.TabStop = false;
+            this.groupBox19.Text = "Attributes";
+            this.numRedWisdomBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedWisdomBonus.ForeColor = System.Drawing.Color.White;
+            this.numRedWisdomBonus.Location = new System.Drawing.Point(207, 144);
+            this.numRedWisdomBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedWisdomBonus.Name = "numRedWisdomBonus";
+            this.numRedWisdomBonus.Size = new System.Drawing.Size(61, 20);
+            this.numRedWisdomBonus.TabIndex = 142;
+            this.numRedWisdomBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo114.AutoSize = true;
+            this.labInfo114.ForeColor = System.Drawing.Color.White;
+            this.labInfo114.Location = new System.Drawing.Point(188, 146);
+            this.labInfo114.Name = "labInfo114";
+            this.labInfo114.Size = new System.Drawing.Size(13, 13);
+            this.labInfo114.TabIndex = 64;
+            this.labInfo114.Text = "+";
+            this.numRedResilienceBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedResilienceBonus.ForeColor = System.Drawing.Color.White;
+            this.numRedResilienceBonus.Location = new System.Drawing.Point(207, 118);
+            this.numRedResilienceBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedResilienceBonus.Name = "numRedResilienceBonus";
+            this.numRedResilienceBonus.Size = new System.Drawing.Size(61, 20);
+            this.numRedResilienceBonus.TabIndex = 140;
+            this.numRedResilienceBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo112.AutoSize = true;
+            this.labInfo112.ForeColor = System.Drawing.Color.White;
+            this.labInfo112.Location = new System.Drawing.Point(188, 120);
+            this.labInfo112.Name = "labInfo112";
+            this.labInfo112.Size = new System.Drawing.Size(13, 13);
+            this.labInfo112.TabIndex = 62;
+            this.labInfo112.Text = "+";
+            this.numRedAgilityBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedAgilityBonus.ForeColor = System.Drawing.Color.White;
+            this.numRedAgilityBonus.Location = new System.Drawing.Point(207, 92);
+            this.numRedAgilityBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedAgilityBonus.Name = "numRedAgilityBonus";
+            this.numRedAgilityBonus.Size = new System.Drawing.Size(61, 20);
+            this.numRedAgilityBonus.TabIndex = 138;
+            this.numRedAgilityBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo110.AutoSize = true;
+            this.labInfo110.ForeColor = System.Drawing.Color.White;
+            this.labInfo110.Location = new System.Drawing.Point(188, 94);
+            this.labInfo110.Name = "labInfo110";
+            this.labInfo110.Size = new System.Drawing.Size(13, 13);
+            this.labInfo110.TabIndex = 60;
+            this.labInfo110.Text = "+";
+            this.numRedStrengthBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedStrengthBonus.ForeColor = System.Drawing.Color.White;
+            this.numRedStrengthBonus.Location = new System.Drawing.Point(207, 66);
+            this.numRedStrengthBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedStrengthBonus.Name = "numRedStrengthBonus";
+            this.numRedStrengthBonus.Size = new System.Drawing.Size(61, 20);
+            this.numRedStrengthBonus.TabIndex = 136;
+            this.numRedStrengthBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo108.AutoSize = true;
+            this.labInfo108.ForeColor = System.Drawing.Color.White;
+            this.labInfo108.Location = new System.Drawing.Point(188, 68);
+            this.labInfo108.Name = "labInfo108";
+            this.labInfo108.Size = new System.Drawing.Size(13, 13);
+            this.labInfo108.TabIndex = 58;
+            this.labInfo108.Text = "+";
+            this.numRedMPMaxBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedMPMaxBonus.ForeColor = System.Drawing.Color.White;
+            this.numRedMPMaxBonus.Location = new System.Drawing.Point(207, 40);
+            this.numRedMPMaxBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedMPMaxBonus.Name = "numRedMPMaxBonus";
+            this.numRedMPMaxBonus.Size = new System.Drawing.Size(61, 20);
+            this.numRedMPMaxBonus.TabIndex = 134;
+            this.numRedMPMaxBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo106.AutoSize = true;
+            this.labInfo106.ForeColor = System.Drawing.Color.White;
+            this.labInfo106.Location = new System.Drawing.Point(188, 42);
+            this.labInfo106.Name = "labInfo106";
+            this.labInfo106.Size = new System.Drawing.Size(13, 13);
+            this.labInfo106.TabIndex = 56;
+            this.labInfo106.Text = "+";
+            this.numRedHPMaxBonus.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedHPMaxBonus.ForeColor = System.Drawing.Color.White;
+            this.numRedHPMaxBonus.Location = new System.Drawing.Point(207, 14);
+            this.numRedHPMaxBonus.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedHPMaxBonus.Name = "numRedHPMaxBonus";
+            this.numRedHPMaxBonus.Size = new System.Drawing.Size(61, 20);
+            this.numRedHPMaxBonus.TabIndex = 131;
+            this.numRedHPMaxBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo103.AutoSize = true;
+            this.labInfo103.ForeColor = System.Drawing.Color.White;
+            this.labInfo103.Location = new System.Drawing.Point(188, 16);
+            this.labInfo103.Name = "labInfo103";
+            this.labInfo103.Size = new System.Drawing.Size(13, 13);
+            this.labInfo103.TabIndex = 54;
+            this.labInfo103.Text = "+";
+            this.numRedMP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedMP.ForeColor = System.Drawing.Color.White;
+            this.numRedMP.Location = new System.Drawing.Point(37, 40);
+            this.numRedMP.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedMP.Name = "numRedMP";
+            this.numRedMP.Size = new System.Drawing.Size(61, 20);
+            this.numRedMP.TabIndex = 132;
+            this.numRedMP.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedHPMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedHPMax.ForeColor = System.Drawing.Color.White;
+            this.numRedHPMax.Location = new System.Drawing.Point(121, 14);
+            this.numRedHPMax.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedHPMax.Name = "numRedHPMax";
+            this.numRedHPMax.Size = new System.Drawing.Size(61, 20);
+            this.numRedHPMax.TabIndex = 130;
+            this.numRedHPMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedMPMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedMPMax.ForeColor = System.Drawing.Color.White;
+            this.numRedMPMax.Location = new System.Drawing.Point(121, 40);
+            this.numRedMPMax.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedMPMax.Name = "numRedMPMax";
+            this.numRedMPMax.Size = new System.Drawing.Size(61, 20);
+            this.numRedMPMax.TabIndex = 133;
+            this.numRedMPMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedWisdom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedWisdom.ForeColor = System.Drawing.Color.White;
+            this.numRedWisdom.Location = new System.Drawing.Point(121, 144);
+            this.numRedWisdom.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedWisdom.Name = "numRedWisdom";
+            this.numRedWisdom.Size = new System.Drawing.Size(61, 20);
+            this.numRedWisdom.TabIndex = 141;
+            this.numRedWisdom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedResilience.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedResilience.ForeColor = System.Drawing.Color.White;
+            this.numRedResilience.Location = new System.Drawing.Point(121, 118);
+            this.numRedResilience.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedResilience.Name = "numRedResilience";
+            this.numRedResilience.Size = new System.Drawing.Size(61, 20);
+            this.numRedResilience.TabIndex = 139;
+            this.numRedResilience.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedAgility.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedAgility.ForeColor = System.Drawing.Color.White;
+            this.numRedAgility.Location = new System.Drawing.Point(121, 92);
+            this.numRedAgility.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedAgility.Name = "numRedAgility";
+            this.numRedAgility.Size = new System.Drawing.Size(61, 20);
+            this.numRedAgility.TabIndex = 137;
+            this.numRedAgility.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedStrength.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedStrength.ForeColor = System.Drawing.Color.White;
+            this.numRedStrength.Location = new System.Drawing.Point(121, 66);
+            this.numRedStrength.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedStrength.Name = "numRedStrength";
+            this.numRedStrength.Size = new System.Drawing.Size(61, 20);
+            this.numRedStrength.TabIndex = 135;
+            this.numRedStrength.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numRedHP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.numRedHP.ForeColor = System.Drawing.Color.White;
+            this.numRedHP.Location = new System.Drawing.Point(37, 14);
+            this.numRedHP.Maximum = new decimal(new int[] {
+            65535,
+            0,
+            0,
+            0});
+            this.numRedHP.Name = "numRedHP";
+            this.numRedHP.Size = new System.Drawing.Size(61, 20);
+            this.numRedHP.TabIndex = 129;
+            this.numRedHP.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.labInfo113.AutoSize = true;
+            this.labInfo113.ForeColor = System.Drawing.Color.White;
+            this.labInfo113.Location = new System.Drawing.Point(68, 146);
+            this.labInfo113.Name = "labInfo113";
+            this.labInfo113.Size = new System.Drawing.Size(48, 13);
+            this.labInfo113.TabIndex = 38;
+            this.labInfo113.Text = "Wisdom:";
+            this.labInfo111.AutoSize = true;
+            this.labInfo111.ForeColor = System.Drawing.Color.White;
+        }
     }
 }
