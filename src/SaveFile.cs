@@ -25,6 +25,24 @@ namespace DQ83DSSaveEditor
 
         public static bool load(string path)
         {
+            // A failed read puts the previous file's state back, so save() still writes the file
+            // that the form shows and not the one that failed.
+            byte[] previousSource = source;
+            SaveSlot[] previousSlots = saveSlots;
+            bool[] previousActive = (bool[])slotActive.Clone();
+            uint previousDeviceID = deviceID;
+            if (read(path))
+                return true;
+            source = previousSource;
+            saveSlots = previousSlots;
+            slotActive = previousActive;
+            deviceID = previousDeviceID;
+            return false;
+        }
+
+
+        private static bool read(string path)
+        {
             try
             {
                 source = File.ReadAllBytes(path);

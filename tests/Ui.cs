@@ -94,6 +94,15 @@ namespace DQ83DSSaveEditor.Tests
 
         public void Click(string button) => Get<Button>(button).PerformClick();
 
+        /// <summary>Saves through File > Save, answering the overwrite prompt with overwrite.</summary>
+        public void Save(DialogResult overwrite = DialogResult.Yes)
+        {
+            Answers.Enqueue(overwrite);
+            Menu("tsmSave").PerformClick();
+        }
+
+        public NumericUpDown Num(string name) => Get<NumericUpDown>("num" + name);
+
         /// <summary>Opens path through File > Open, answering the dialog with it.</summary>
         public void Open(string path)
         {
