@@ -25,62 +25,51 @@ namespace DQ83DSSaveEditor
 
         public static bool load(string path)
         {
-            // A failed read puts the previous file's state back, so save() still writes the file
-            // that the form shows and not the one that failed.
-            byte[] previousSource = source;
-            SaveSlot[] previousSlots = saveSlots;
-            bool[] previousActive = (bool[])slotActive.Clone();
-            uint previousDeviceID = deviceID;
-            if (read(path))
-                return true;
-            source = previousSource;
-            saveSlots = previousSlots;
-            slotActive = previousActive;
-            deviceID = previousDeviceID;
-            return false;
-        }
-
-
-        private static bool read(string path)
-        {
             try
             {
-                source = File.ReadAllBytes(path);
+                // The file is read into locals and becomes the shared state only once every check
+                // passes, so after a rejected file save() still writes the one that was open.
+                byte[] loadedSource = File.ReadAllBytes(path);
                 // Files under the minimum are rejected. Any other size mismatch only warns, and
                 // loading goes on.
-                if (source.Length < Content.fileSizeMinimum)
+                if (loadedSource.Length < Content.fileSizeMinimum)
                 {
                     MessageBox.Show("This file is too small. Are you sure it's a Dragon Quest VIII 3DS save file?", "Error");
                     return false;
                 }
 
-                if (source.Length != Content.fileSize)
+                if (loadedSource.Length != Content.fileSize)
                 {
                     MessageBox.Show("This file wasn't the expected size.", "Warning");
                 }
 
-                deviceID = BitConverter.ToUInt32(source, Content.deviceIDOffset);
+                uint loadedDeviceID = BitConverter.ToUInt32(loadedSource, Content.deviceIDOffset);
 
-                saveSlots = new SaveSlot[3];
+                SaveSlot[] loadedSlots = new SaveSlot[3];
+                bool[] loadedActive = new bool[3];
                 for (int i = 0; i < 3; i++)
                 {
                     // Only a flag byte of exactly 1 marks a slot active. The slot's own data is
                     // read from slot * saveSize, not from slotOffset.
-                    if (source[Content.slotOffset[i]] == 1)
+                    if (loadedSource[Content.slotOffset[i]] == 1)
                     {
-                        slotActive[i] = true;
-                        saveSlots[i] = new SaveSlot(source, i);
+                        loadedActive[i] = true;
+                        loadedSlots[i] = new SaveSlot(loadedSource, i);
                     }
                     else
-                        slotActive[i] = false;
+                        loadedActive[i] = false;
                 }
 
                 // With no active slot there is nothing to edit, so the load fails.
-                if (slotActive[0] == false && slotActive[1] == false && slotActive[2] == false)
+                if (loadedActive[0] == false && loadedActive[1] == false && loadedActive[2] == false)
                 {
                     MessageBox.Show("This file has no active save slots.", "Error");
                     return false;
                 }
+                source = loadedSource;
+                saveSlots = loadedSlots;
+                slotActive = loadedActive;
+                deviceID = loadedDeviceID;
             }
             catch (Exception ex)
             {

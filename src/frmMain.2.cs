@@ -20,6 +20,10 @@ namespace DQ83DSSaveEditor
                 currentBagItems.RemoveAt(lstBag.SelectedIndex);
                 currentBagQuantities.RemoveAt(lstBag.SelectedIndex);
                 lstBag.Items.RemoveAt(lstBag.SelectedIndex);
+                // The entries after the removed one move up a slot, so their labels are numbered
+                // again. For example, "Slot 3: Herb (5)" becomes "Slot 2: Herb (5)".
+                for (int i = index; i < lstBag.Items.Count; i++)
+                    lstBag.Items[i] = "Slot " + (i + 1) + lstBag.Items[i].ToString().Substring(lstBag.Items[i].ToString().IndexOf(':'));
                 // For example, removing slot index 2 of 5 leaves 4 entries and selects the new
                 // index 2. Removing index 4 of 5 selects index 3.
                 if (index < lstBag.Items.Count)

@@ -58,7 +58,7 @@ namespace DQ83DSSaveEditor.Tests
         }
 
         [Theory]
-        [InlineData(1, 1, "Slot 3: Boomerang (3)")]
+        [InlineData(1, 1, "Slot 2: Boomerang (3)")]
         [InlineData(2, 1, "Slot 2: Iron lance (2)")]
         public void RemovingAnEntrySelectsTheOneAtItsPlaceOrTheNewLast(int removed, int selected, string shown)
         {
