@@ -9,7 +9,7 @@ namespace DQ83DSSaveEditor
         /// <summary>
         /// Upper-cases the first character only; an empty or null inStr throws.
         /// </summary>
-        internal static String f(String inStr)
+        internal static String capitalise(String inStr)
         {
             return inStr.First().ToString().ToUpper() + inStr.Substring(1);
         }

@@ -59,9 +59,9 @@ namespace DQ83DSSaveEditor
                 values[1] = item.name;
                 values[2] = item.DLC ? "Yes" : "No";
                 values[3] = item.exclusive ? "Yes" : "No";
-                values[4] = f(item.category.ToString());
-                values[5] = f(item.type.ToString());
-                values[6] = f(item.stat.ToString()) + (item.stat == itemStat.none ? "" : " +" + item.statValue);
+                values[4] = capitalise(item.category.ToString());
+                values[5] = capitalise(item.type.ToString());
+                values[6] = capitalise(item.stat.ToString()) + (item.stat == itemStat.none ? "" : " +" + item.statValue);
                 bool[] equip = { item.equipHero, item.equipYangus, item.equipJessica, item.equipAngelo, item.equipRed, item.equipMorrie };
                 for (int i = 0; i < equip.Length; i++)
                     values[7 + i] = equip[i] ? "Yes" : "No";
