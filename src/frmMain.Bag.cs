@@ -133,13 +133,12 @@ namespace DQ83DSSaveEditor
 
         private void numTime_ValueChanged(object sender, EventArgs e)
         {
-            uint remainder = (uint)numTime.Value;
+            uint seconds = (uint)numTime.Value;
             // numTime holds seconds. For example, 7384 gives 123 minutes, then 2 hours and 3
             // minutes, shown as "[2:03]".
-            uint minutes = (uint)Math.Floor(remainder / 60.0);
+            uint minutes = (uint)Math.Floor(seconds / 60.0);
             uint hours = (uint)Math.Floor(minutes / 60.0);
             minutes = minutes - (hours * 60);
-            remainder = remainder - (hours * 3600) - (minutes * 60);
             lblTime.Text = "[" + hours + ":" + minutes.ToString("00") + "]";
         }
 

@@ -32,7 +32,7 @@ namespace DQ83DSSaveEditor
 
                     // Any stored value other than 1 or 2 selects the first button, so saving then
                     // writes 0 for it.
-                    switch ((int)SaveFile.saveSlots[index].alchemyPot)
+                    switch (SaveFile.saveSlots[index].alchemyPot)
                     {
                         case 1:
                             radAlchemy1.Checked = true;
@@ -81,75 +81,75 @@ namespace DQ83DSSaveEditor
                     // partyLineup uses the same numbering.
                     for (int j = 0; j < 6; j++)
                     {
-                        string c;
+                        string characterName;
                         switch (j) // index from file -> character name
                         {
                             case 1:
-                                c = "Yangus";
+                                characterName = "Yangus";
                                 break;
                             case 2:
-                                c = "Jessica";
+                                characterName = "Jessica";
                                 break;
                             case 3:
-                                c = "Angelo";
+                                characterName = "Angelo";
                                 break;
                             case 4:
-                                c = "Red";
+                                characterName = "Red";
                                 break;
                             case 5:
-                                c = "Morrie";
+                                characterName = "Morrie";
                                 break;
                             default:
-                                c = "Hero";
+                                characterName = "Hero";
                                 break;
                         }
 
                         // Controls are looked up by name, so every character needs controls named
                         // "chk" or "num" plus the name above plus the field suffix. A missing name
                         // makes [0] throw, which ends the load at the catch below.
-                        Control g = Controls.Find("chk" + c + "Active", true)[0];
-                        ((CheckBox)g).Checked = false;
-                        g = Controls.Find("num" + c + "Level", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].level;
-                        g = Controls.Find("num" + c + "Experience", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].experience;
-                        g = Controls.Find("num" + c + "HP", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].HP;
-                        g = Controls.Find("num" + c + "HPMax", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].maxHP;
-                        g = Controls.Find("num" + c + "HPMaxBonus", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].maxHPBonus;
-                        g = Controls.Find("num" + c + "MP", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].MP;
-                        g = Controls.Find("num" + c + "MPMax", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].maxMP;
-                        g = Controls.Find("num" + c + "MPMaxBonus", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].maxMPBonus;
-                        g = Controls.Find("num" + c + "Strength", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].strength;
-                        g = Controls.Find("num" + c + "StrengthBonus", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].strengthBonus;
-                        g = Controls.Find("num" + c + "Agility", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].agility;
-                        g = Controls.Find("num" + c + "AgilityBonus", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].agilityBonus;
-                        g = Controls.Find("num" + c + "Resilience", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].resilience;
-                        g = Controls.Find("num" + c + "ResilienceBonus", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].resilienceBonus;
-                        g = Controls.Find("num" + c + "Wisdom", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].wisdom;
-                        g = Controls.Find("num" + c + "WisdomBonus", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].wisdomBonus;
-                        g = Controls.Find("num" + c + "SkillPoints", true)[0];
-                        ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].skillPoints;
+                        Control control = Controls.Find("chk" + characterName + "Active", true)[0];
+                        ((CheckBox)control).Checked = false;
+                        control = Controls.Find("num" + characterName + "Level", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].level;
+                        control = Controls.Find("num" + characterName + "Experience", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].experience;
+                        control = Controls.Find("num" + characterName + "HP", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].HP;
+                        control = Controls.Find("num" + characterName + "HPMax", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].maxHP;
+                        control = Controls.Find("num" + characterName + "HPMaxBonus", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].maxHPBonus;
+                        control = Controls.Find("num" + characterName + "MP", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].MP;
+                        control = Controls.Find("num" + characterName + "MPMax", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].maxMP;
+                        control = Controls.Find("num" + characterName + "MPMaxBonus", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].maxMPBonus;
+                        control = Controls.Find("num" + characterName + "Strength", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].strength;
+                        control = Controls.Find("num" + characterName + "StrengthBonus", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].strengthBonus;
+                        control = Controls.Find("num" + characterName + "Agility", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].agility;
+                        control = Controls.Find("num" + characterName + "AgilityBonus", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].agilityBonus;
+                        control = Controls.Find("num" + characterName + "Resilience", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].resilience;
+                        control = Controls.Find("num" + characterName + "ResilienceBonus", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].resilienceBonus;
+                        control = Controls.Find("num" + characterName + "Wisdom", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].wisdom;
+                        control = Controls.Find("num" + characterName + "WisdomBonus", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].wisdomBonus;
+                        control = Controls.Find("num" + characterName + "SkillPoints", true)[0];
+                        ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].skillPoints;
 
                         // Each character has five skill controls, suffixed 0 to 4, matching
                         // skills[0] to skills[4].
                         for (int k = 0; k < 5; k++)
                         {
-                            g = Controls.Find("num" + c + "Skill" + k, true)[0];
-                            ((NumericUpDown)g).Value = SaveFile.saveSlots[index].characters[j].skills[k];
+                            control = Controls.Find("num" + characterName + "Skill" + k, true)[0];
+                            ((NumericUpDown)control).Value = SaveFile.saveSlots[index].characters[j].skills[k];
                         }
                     }
 
@@ -228,68 +228,68 @@ namespace DQ83DSSaveEditor
                     SaveFile.saveSlots[index].heroName = txtHeroName.Text;
                     for (int j = 0; j < 6; j++)
                     {
-                        string c;
+                        string characterName;
                         switch (j) // index from file -> character name
                         {
                             case 1:
-                                c = "Yangus";
+                                characterName = "Yangus";
                                 break;
                             case 2:
-                                c = "Jessica";
+                                characterName = "Jessica";
                                 break;
                             case 3:
-                                c = "Angelo";
+                                characterName = "Angelo";
                                 break;
                             case 4:
-                                c = "Red";
+                                characterName = "Red";
                                 break;
                             case 5:
-                                c = "Morrie";
+                                characterName = "Morrie";
                                 break;
                             default:
-                                c = "Hero";
+                                characterName = "Hero";
                                 break;
                         }
 
-                        Control g;
-                        g = Controls.Find("num" + c + "Level", true)[0];
-                        SaveFile.saveSlots[index].characters[j].level = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "Experience", true)[0];
-                        SaveFile.saveSlots[index].characters[j].experience = (uint)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "HP", true)[0];
-                        SaveFile.saveSlots[index].characters[j].HP = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "HPMax", true)[0];
-                        SaveFile.saveSlots[index].characters[j].maxHP = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "HPMaxBonus", true)[0];
-                        SaveFile.saveSlots[index].characters[j].maxHPBonus = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "MP", true)[0];
-                        SaveFile.saveSlots[index].characters[j].MP = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "MPMax", true)[0];
-                        SaveFile.saveSlots[index].characters[j].maxMP = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "MPMaxBonus", true)[0];
-                        SaveFile.saveSlots[index].characters[j].maxMPBonus = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "Strength", true)[0];
-                        SaveFile.saveSlots[index].characters[j].strength = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "StrengthBonus", true)[0];
-                        SaveFile.saveSlots[index].characters[j].strengthBonus = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "Agility", true)[0];
-                        SaveFile.saveSlots[index].characters[j].agility = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "AgilityBonus", true)[0];
-                        SaveFile.saveSlots[index].characters[j].agilityBonus = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "Resilience", true)[0];
-                        SaveFile.saveSlots[index].characters[j].resilience = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "ResilienceBonus", true)[0];
-                        SaveFile.saveSlots[index].characters[j].resilienceBonus = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "Wisdom", true)[0];
-                        SaveFile.saveSlots[index].characters[j].wisdom = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "WisdomBonus", true)[0];
-                        SaveFile.saveSlots[index].characters[j].wisdomBonus = (ushort)((NumericUpDown)g).Value;
-                        g = Controls.Find("num" + c + "SkillPoints", true)[0];
-                        SaveFile.saveSlots[index].characters[j].skillPoints = (ushort)((NumericUpDown)g).Value;
+                        Control control;
+                        control = Controls.Find("num" + characterName + "Level", true)[0];
+                        SaveFile.saveSlots[index].characters[j].level = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "Experience", true)[0];
+                        SaveFile.saveSlots[index].characters[j].experience = (uint)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "HP", true)[0];
+                        SaveFile.saveSlots[index].characters[j].HP = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "HPMax", true)[0];
+                        SaveFile.saveSlots[index].characters[j].maxHP = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "HPMaxBonus", true)[0];
+                        SaveFile.saveSlots[index].characters[j].maxHPBonus = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "MP", true)[0];
+                        SaveFile.saveSlots[index].characters[j].MP = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "MPMax", true)[0];
+                        SaveFile.saveSlots[index].characters[j].maxMP = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "MPMaxBonus", true)[0];
+                        SaveFile.saveSlots[index].characters[j].maxMPBonus = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "Strength", true)[0];
+                        SaveFile.saveSlots[index].characters[j].strength = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "StrengthBonus", true)[0];
+                        SaveFile.saveSlots[index].characters[j].strengthBonus = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "Agility", true)[0];
+                        SaveFile.saveSlots[index].characters[j].agility = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "AgilityBonus", true)[0];
+                        SaveFile.saveSlots[index].characters[j].agilityBonus = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "Resilience", true)[0];
+                        SaveFile.saveSlots[index].characters[j].resilience = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "ResilienceBonus", true)[0];
+                        SaveFile.saveSlots[index].characters[j].resilienceBonus = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "Wisdom", true)[0];
+                        SaveFile.saveSlots[index].characters[j].wisdom = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "WisdomBonus", true)[0];
+                        SaveFile.saveSlots[index].characters[j].wisdomBonus = (ushort)((NumericUpDown)control).Value;
+                        control = Controls.Find("num" + characterName + "SkillPoints", true)[0];
+                        SaveFile.saveSlots[index].characters[j].skillPoints = (ushort)((NumericUpDown)control).Value;
                         for (int k = 0; k < 5; k++)
                         {
-                            g = Controls.Find("num" + c + "Skill" + k, true)[0];
-                            SaveFile.saveSlots[index].characters[j].skills[k] = (ushort)((NumericUpDown)g).Value;
+                            control = Controls.Find("num" + characterName + "Skill" + k, true)[0];
+                            SaveFile.saveSlots[index].characters[j].skills[k] = (ushort)((NumericUpDown)control).Value;
                         }
                     }
                     // set active party member lineup
@@ -391,7 +391,7 @@ namespace DQ83DSSaveEditor
                 // Keeps everything before the first '(' of the entry and appends the new quantity,
                 // relying on the "name (quantity)" form built when the slot was loaded. Example:
                 // "Slot 3: Herb (5)" with a value of 12 becomes "Slot 3: Herb (12)".
-                lstBag.Items[lstBag.SelectedIndex] = (object)(lstBag.Items[lstBag.SelectedIndex].ToString().Substring(0, lstBag.Items[lstBag.SelectedIndex].ToString().IndexOf('(')) + "(" + currentBagQuantities[lstBag.SelectedIndex].ToString() + ")");
+                lstBag.Items[lstBag.SelectedIndex] = lstBag.Items[lstBag.SelectedIndex].ToString().Substring(0, lstBag.Items[lstBag.SelectedIndex].ToString().IndexOf('(')) + "(" + currentBagQuantities[lstBag.SelectedIndex].ToString() + ")";
                 suppressControls = false;
             }
         }
